@@ -42,4 +42,29 @@ namespace VIDEOCAPLib {
             "mMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6AF6E1EE-C14B-4C86-9F84-8BB1FA8781EE")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    public interface ITVChannels : System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        short FindChannel([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string strTVChannel);
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string FindChannelNo(short index);
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        int FindChannelSignal(short index);
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Custo" +
+            "mMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+    }
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6AF6E1EE-C14B-4C86-9F84-8BB1FA8781EE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(TVChannelsClass))]
+    public interface TVChannels : ITVChannels {
+    }
 }
