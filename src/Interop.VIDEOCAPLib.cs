@@ -44,7 +44,7 @@ namespace VIDEOCAPLib {
     }
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6AF6E1EE-C14B-4C86-9F84-8BB1FA8781EE")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ITVChannels : System.Collections.IEnumerable {
         [System.Runtime.InteropServices.PreserveSigAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
